@@ -1,0 +1,887 @@
+namespace Database
+{
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Windows.Forms;
+    using MySql.Data.MySqlClient;
+
+
+    class DbHelper
+    {
+        internal static MySqlDataReader QueryReader(string sql, MySqlConnection connection)
+        {
+            MySqlCommand command = null;
+            MySqlDataReader reader = null;
+
+            try
+            {
+                command = new MySqlCommand(sql, connection);
+                command.CommandType = CommandType.Text;
+
+                reader = command.ExecuteReader();
+
+                return reader;
+            }
+
+            catch (Exception ex)
+            {
+                connection.Dispose();
+
+                MessageBox.Show(ex.Message + e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(0) + sql);
+
+                return null;
+            }
+        }
+
+        internal static MySqlDataReader QueryReaderWithParameters(string sql, MySqlConnection connection, System.Collections.ArrayList parameters)
+        {
+            MySqlCommand command = null;
+            MySqlDataReader reader = null;
+
+            try
+            {
+                command = new MySqlCommand(sql, connection);
+                command.CommandType = CommandType.Text;
+
+                foreach (MySqlParameter parameter in parameters)
+                {
+                    command.Parameters.AddWithValue(parameter.ParameterName, parameter.Value);
+                }
+
+                reader = command.ExecuteReader();
+
+                return reader;
+            }
+
+            catch (Exception ex)
+            {
+                connection.Dispose();
+
+                Console.WriteLine(ex.Message + e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(12) + sql);
+
+                return null;
+            }
+        }
+
+        internal static int ExecuteCommand(string sql, MySqlConnection connection)
+        {
+            MySqlCommand command = null; 
+
+            try
+            {
+                command = connection.CreateCommand();
+                command.CommandText = sql;
+
+                return command.ExecuteNonQuery();
+            }
+
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message + e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(24) + sql);
+                return 0;
+            }
+        }
+
+        internal static int ExecuteCommandWithParameters(string sql, MySqlConnection connection, System.Collections.ArrayList parameters)
+        {
+            MySqlCommand command = null; 
+
+            try
+            {
+                command = connection.CreateCommand();
+                command.CommandText = sql; 
+
+                foreach (MySqlParameter parameter in parameters)
+                {
+                    command.Parameters.AddWithValue(parameter.ParameterName, parameter.Value);
+                }
+
+                return command.ExecuteNonQuery();
+
+            }
+
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message + e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(36) + sql);
+                return 0;
+            }
+        }
+
+        internal static MySqlConnection OpenConnection()
+        {
+            string connectionString = null;
+            try
+            {
+                connectionString = e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(48);
+
+                MySqlConnection connection = new MySqlConnection(connectionString);
+                connection.Open();
+
+                return connection;
+            }
+
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
+                return null;
+            }
+        }
+
+        internal static void CloseConnection(MySqlConnection connection)
+        {
+            if (connection == null) {
+                return;
+            }
+
+            try
+            {
+                connection.Close();
+
+                connection.Dispose();
+                connection = null;
+            }
+
+            catch (Exception)
+            {
+                connection.Dispose();
+                connection = null;
+            }
+        }
+    }
+}
+
+namespace Logging
+{
+    using e4lhvBUshQ2XJkSht6;
+    using System;
+    using System.Collections;
+    using System.Data;
+    using System.Windows.Forms;
+    using MySql.Data.MySqlClient;
+
+    class LogEntry
+    {
+        private string title;
+
+        public string Title()
+        {
+            string value = title;
+            return value;
+        }
+
+        public void SetTitle(string value)
+        {
+            title = value;
+        }
+
+        private string category;
+
+        public string Category()
+        {
+            string value = category;
+            return value;
+        }
+
+        public void SetCategory(string value)
+        {
+            category = value;
+        }
+
+        private string description;
+
+        public string Description()
+        {
+            string value = description;
+            return value;
+        }
+
+        public void SetDescription(string value)
+        {
+            description = value;
+        }
+
+        private string link;
+
+        public string Link()
+        {
+            string value = link;
+            return value;
+        }
+
+        public void SetLink(string value)
+        {
+            link = value;
+        }
+
+        private int priority;
+
+        public int Priority()
+        {
+            int value = priority;
+            return value;
+        }
+
+        public void SetPriority(int value)
+        {
+            priority = value;
+        }
+
+        private string source;
+
+        public string Source()
+        {
+            string value = source;
+            return value;
+        }
+
+        public void SetSource(string value)
+        {
+            source = value;
+        }
+
+        private string note;
+
+        public string Note()
+        {
+            string value = note;
+            return value;
+        }
+
+        public void SetNote(string value)
+        {
+            note = value;
+        }
+
+        private DateTime createdAt;
+
+        public DateTime CreatedAt()
+        {
+            DateTime value = createdAt;
+            return value;
+        }
+
+        public void SetCreatedAt(DateTime value)
+        {
+            createdAt = value;
+        }
+
+        public LogEntry()
+        {
+            createdAt = DateTime.Now;
+        }
+    }
+}
+
+namespace valsalia
+{
+    using Database;
+    using Logging;
+    using MySql.Data.MySqlClient;
+    using sjPe7n9NE5n1Mqvc2d;
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Drawing;
+    using System.Runtime.InteropServices;
+    using System.Windows.Forms;
+
+    public class TitleWindow1 : Form
+    {
+        public const int WM_SYSCOMMAND = 0x0112;  
+        public const int SC_MOVE = 0xF010;  
+        public const int HTCAPTION = 0x0002;
+
+        [DllImport("user32.dll")]
+        public static extern bool ReleaseCapture();
+
+        [DllImport("user32.dll", EntryPoint = "SendMessage")]
+        public static extern bool SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam);
+
+        [DllImport("user32.dll", EntryPoint = "SetActiveWindow")]
+        private static extern IntPtr SetActiveWindow(IntPtr hWnd);
+
+        private const int WM_ACTIVATE = 6;
+        private const int WM_ACTIVATEAPP = 0x001C;
+        private const int WM_NCACTIVATE = 0x0086;
+
+        private const int WA_INACTIVE = 0;
+        private const int WM_MOUSEACTIVATE = 0x0021;
+        private const int MA_NOACTIVATE = 0x0003;
+
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private PictureBox backgroundPicture;
+        private Container components = null;
+        private RichTextBox messageBox;
+        private PictureBox closePicture;
+
+        private void InitializeComponent()
+        {
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(TitleWindow1));
+            backgroundPicture = new PictureBox();
+            messageBox = new RichTextBox();
+            closePicture = new PictureBox();
+            openButton = new Button();
+            ((ISupportInitialize)backgroundPicture).BeginInit();
+            ((ISupportInitialize)closePicture).BeginInit();
+            base.SuspendLayout();
+            backgroundPicture.Image = (Image)resources.GetObject(e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(276));
+            backgroundPicture.Location = new Point(2, 3);
+            backgroundPicture.Name = e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(314);
+            backgroundPicture.Size = new Size(270, 199);
+            backgroundPicture.TabIndex = 0;
+            backgroundPicture.TabStop = false;
+            messageBox.BorderStyle = BorderStyle.None;
+            messageBox.DetectUrls = false;
+            messageBox.Font = new Font(e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(340), 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
+            messageBox.Location = new Point(5, 0x3f);
+            messageBox.Name = e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(350);
+            messageBox.ShowSelectionMargin = true;
+            messageBox.Size = new Size(0x106, 100);
+            messageBox.TabIndex = 3;
+            messageBox.Text = e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(378);
+            closePicture.BackColor = SystemColors.Control;
+            closePicture.Image = (Image)resources.GetObject(e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(452));
+            closePicture.InitialImage = null;
+            closePicture.Location = new Point(0xdf, 0x1f);
+            closePicture.Name = e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(490);
+            closePicture.Size = new Size(0x2c, 0x15);
+            closePicture.SizeMode = PictureBoxSizeMode.AutoSize;
+            closePicture.TabIndex = 4;
+            closePicture.TabStop = false;
+            closePicture.Click += ClosePicture_Click;
+            openButton.BackColor = Color.FromArgb(192, 192, 0xff);
+            openButton.FlatStyle = FlatStyle.Popup;
+            openButton.Location = new Point(0xad, 0xab);
+            openButton.Name = e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(516);
+            openButton.Size = new Size(0x4c, 0x19);
+            openButton.TabIndex = 2;
+            openButton.Text = e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(534);
+            openButton.UseVisualStyleBackColor = false;
+            openButton.Click += OpenButton_Click;
+            AutoScaleDimensions = new SizeF(6f, 12f);
+            AutoScaleMode = AutoScaleMode.Font;
+            BackColor = SystemColors.Control;
+            ClientSize = new Size(0x10f, 0xca);
+            base.Controls.Add(messageBox);
+            base.Controls.Add(closePicture);
+            base.Controls.Add(openButton);
+            base.Controls.Add(backgroundPicture);
+            base.FormBorderStyle = FormBorderStyle.None;
+            base.Name = e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(546);
+            base.ShowIcon = false;
+            base.ShowInTaskbar = false;
+            Text = e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(574);
+            base.TopMost = true;
+            TransparencyKey = SystemColors.Control;
+            ((ISupportInitialize)backgroundPicture).EndInit();
+            ((ISupportInitialize)closePicture).EndInit();
+            base.ResumeLayout(false);
+            base.PerformLayout();
+        }
+
+        private string clickTarget = e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(600);
+
+        public TitleWindow1()
+        {
+            InitializeComponent();
+            backgroundPicture.MouseDown += BackgroundPicture_MouseDown;
+            Load += TitleWindow1_Load;
+        }
+
+        private void TitleWindow1_Load(object sender, EventArgs e)
+        {
+            Rectangle workingArea = SystemInformation.WorkingArea;
+            Point location = new Point(workingArea.Width - this.Width - 5, workingArea.Height - this.Height - 5);
+            Location = location;
+        }
+
+        private void BackgroundPicture_MouseDown(object sender, MouseEventArgs e)
+        {
+            ReleaseCapture();
+            SendMessage(this.Handle, WM_SYSCOMMAND, 0xF012, 0);
+        }
+
+        private void ClosePicture_Click(object sender, EventArgs e)
+        {
+            Dispose();
+        }
+
+        private void OpenButton_Click(object sender, EventArgs e)
+        {
+            Helpers.nx7LT5QQ9(this.clickTarget);
+            Dispose();
+        }
+
+        internal void UpdateMessageBox(string text)
+        {
+            messageBox.Text = text;
+        }
+
+        internal void SetMessageText(string text)
+        {
+            this.clickTarget = text;
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x21)
+            {
+                m.Result = new IntPtr(3);
+                return;
+            }
+
+            if (m.Msg == 0x0086)
+            {
+                if (((int)m.WParam & 0xFFFF) != 0)
+                {
+                    if (m.LParam != IntPtr.Zero)
+                    {
+                        SetActiveWindow(m.LParam);
+                    }
+                    else
+                    {
+                        SetActiveWindow(IntPtr.Zero);
+                    }
+                }
+            }
+            base.WndProc(ref m);
+        }
+
+        private Button openButton;
+    }
+}
+
+namespace Web
+{
+    using System;
+    using System.IO;
+    using System.Net;
+    using System.Text;
+    using AppState;
+
+    class WebPageFetcher
+    {
+        internal string Fetch(string url)
+        {
+            string content = null;
+            Stream stream = null;
+            StreamReader reader = null;
+            WebResponse response = null; 
+
+            try
+            {
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+
+                request.UserAgent = e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(650);
+                request.ReadWriteTimeout = 5000;
+                request.Timeout = 5000;
+                request.AllowAutoRedirect = false;
+
+                response = request.GetResponse();
+
+                stream = response.GetResponseStream();
+
+                reader = new StreamReader(stream, Encoding.GetEncoding(e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(762)));
+                content = reader.ReadToEnd();
+
+                reader.Close();
+                stream.Close();
+            }
+
+            catch
+            {
+                if (reader != null)
+                {
+                    reader.Close();
+                }
+
+                if (stream != null)
+                {
+                    stream.Close();
+                }
+            }
+
+            return content;
+        }
+
+        internal void LoadSharedPage()
+        {
+            SharedState.SharedText = this.Fetch(e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(776));
+        }
+    }
+}
+
+namespace Files
+{
+    using System;
+    using System.Collections;
+    using System.IO;
+    using System.Text;
+    using System.Windows.Forms;
+    using MySql.Data.MySqlClient;
+
+    class FileUtilities
+    {
+         internal static string GetDataPath(string fileName)
+         {
+            string path = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(872) + fileName;
+            return path;
+         }
+
+         internal static bool DirectoryExists(string path)
+         {
+              try
+              {
+                  return Directory.Exists(path);
+              }
+
+              catch
+              {
+                  return false;
+              }
+         }
+
+         internal static bool FileExists(string path)
+         {
+             try
+             {
+                 return File.Exists(path);
+             }
+
+             catch
+             {
+                 return false;
+             }
+         }
+
+        internal static string[] ListFiles(string path, string pattern)
+        {
+            if (string.IsNullOrEmpty(path))
+            {
+                return null;
+            }
+
+            try
+            {
+                string[] files = null;
+
+                if (pattern != null)
+                {
+                    files = Directory.GetFiles(path, pattern);
+                }
+                else
+                {
+                    files = Directory.GetFiles(path);
+                }
+
+                if (files == null || files.Length == 0)
+                {
+                    files = null;
+                }
+
+                return files;
+            }
+
+            catch
+            {
+                return null;
+            }
+        }
+
+         internal static string[] ListDirectories(string path)
+         {
+             if (string.IsNullOrEmpty(path))
+             {
+                 return null;
+             }
+
+             try
+             {
+                 string[] directories = Directory.GetDirectories(path);
+
+                 if (directories == null || directories.Length == 0)
+                 {
+                     directories = null;
+                 }
+
+                 return directories;
+             }
+
+             catch
+             {
+                 return null;
+             }
+         }
+
+         internal static void WriteTextFile(string path, string text, bool newLine)
+         {
+             StreamWriter writer = null;
+
+             try
+             {
+                 writer = File.CreateText(path);
+
+                 if (newLine)
+                 {
+                     writer.WriteLine(text);
+                 }
+                 else
+                 {
+                     writer.Write(text);
+                 }
+
+                 writer.Close();
+             }
+
+             catch
+             {
+                 if (writer != null)
+                 {
+                     writer.Close();
+                 }
+             }
+         }
+
+         internal static bool WriteTextFileWithEncoding(string path, string text, string encodingName, bool newLine)
+         { 
+             FileStream stream = null;
+
+             StreamWriter writer = null;
+
+             try
+             {
+                 stream = File.Create(path);
+
+                 if (encodingName == null || encodingName == "")
+                 {
+                     writer = new StreamWriter(stream, Encoding.Default);
+                 }
+
+                 else
+                 { 
+                     writer = new StreamWriter(stream, Encoding.GetEncoding(encodingName));
+                 }
+
+                 if (newLine)
+                 {
+                     writer.WriteLine(text);
+                 }
+
+                 else
+                 {
+                     writer.Write(text);
+                 }
+
+                 writer.Close();
+                 stream.Close();
+
+                 return true;
+             }
+
+             catch (Exception)
+             {
+                 if (stream != null)
+                 {
+                     stream.Close();
+                 }
+
+                 if (writer != null)
+                 {
+                     writer.Close();
+                 }
+
+                 return false;
+             }
+         }
+
+         internal static bool AppendTextFile(string path, string text, bool newLine)
+         {
+             StreamWriter writer = null;
+
+             try
+             {
+                 writer = File.AppendText(path);
+
+                 if (newLine)
+                 {
+                     writer.WriteLine(text);
+                 }
+
+                 else
+                 {
+                     writer.Write(text);
+                 }
+
+                 writer.Close();
+
+                 return true;
+             }
+
+             catch
+             {
+                 if (writer != null)
+                 {
+                     writer.Close();
+                 }
+
+                 return false;
+             }
+         }
+
+        internal bool ExportGridToFile(string path, DataGridView grid, int[] columns)
+        {
+            StreamWriter writer = null;
+
+            try
+            {
+                writer = File.AppendText(path);
+
+                string line = "";
+
+                for (int row = 0; row < grid.RowCount; row++)
+                {
+                    line = "";
+
+                    foreach (int column in columns)
+                    {
+                        if (line != "")
+                        {
+                            line += e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(878);
+                        }
+
+                        line += grid[column, row].Value.ToString();
+                    }
+
+                    writer.WriteLine(line);
+                }
+
+                writer.Close();
+                return true;
+            }
+
+            catch
+            {
+                if (writer != null)
+                {
+                    writer.Close();
+                }
+
+                return false;
+            }
+        }
+
+        internal bool ExportReaderToFile(string path, MySqlDataReader reader, int[] columns)
+        {
+            StreamWriter writer = null;
+
+            try
+            {
+                writer = File.AppendText(path);
+
+                string line = "";
+
+                while (reader.Read())
+                {
+                    line = "";
+
+                    foreach (int column in columns)
+                    {
+                        if (line != "")
+                        {
+                            line += e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(888);
+                        }
+
+                        line += reader[column].ToString();
+                    }
+
+                    writer.WriteLine(line);
+                }
+
+                writer.Close();
+                return true;
+            }
+
+            catch
+            {
+                if (writer != null)
+                {
+                    writer.Close();
+                }
+
+                return false;
+            }
+        }
+
+         internal static ArrayList ReadLinesFromFile(string path, string encodingName)
+         {
+             if (!FileExists(path))
+             {
+                 return null;
+             }
+
+             StreamReader reader = null;
+
+             try
+             {
+                 reader = new StreamReader(path, Encoding.GetEncoding(encodingName));
+                 string line = "";
+                 ArrayList lines = new ArrayList();
+
+                 while (line != null)
+                 {
+                     line = reader.ReadLine();
+
+                     if (line != null && !line.Trim().Equals(""))
+                     {
+                         lines.Add(line);
+                     }
+                 }
+
+                 reader.Close();
+
+                 return lines;
+             }
+
+             catch
+             {
+                 if ((reader != null))
+                 {
+                     reader.Close();
+                 }
+
+                 return null;
+             }
+         }
+    }
+}
+
+namespace wangwangZone.Properties
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Configuration;
+    using System.Runtime.CompilerServices;
+    [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0"), CompilerGenerated]
+    internal sealed class Settings : ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = ((Settings)ApplicationSettingsBase.Synchronized(new Settings()));
+
+        public static Settings Default
+        {
+            get
+            {
+                return defaultInstance;
+            }
+        }
+    }
+}
