@@ -1,0 +1,7 @@
+namespace AppState
+{
+    class SharedState
+    {
+        internal static string SharedText;
+    }
+}
