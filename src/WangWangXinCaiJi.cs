@@ -26,7 +26,10 @@ namespace Database
 
             catch (Exception ex)
             {
-                connection.Dispose();
+                if (command != null)
+                {
+                    command.Dispose();
+                }
 
                 MessageBox.Show(ex.Message + e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(0) + sql);
 
@@ -56,7 +59,10 @@ namespace Database
 
             catch (Exception ex)
             {
-                connection.Dispose();
+                if (command != null)
+                {
+                    command.Dispose();
+                }
 
                 Console.WriteLine(ex.Message + e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(12) + sql);
 
@@ -623,7 +629,7 @@ namespace Files
              }
          }
 
-         internal static void WriteTextFile(string path, string text, bool newLine)
+         internal static bool WriteTextFile(string path, string text, bool newLine)
          {
              StreamWriter writer = null;
 
@@ -641,6 +647,8 @@ namespace Files
                  }
 
                  writer.Close();
+
+                 return true;
              }
 
              catch
@@ -649,6 +657,8 @@ namespace Files
                  {
                      writer.Close();
                  }
+
+                 return false;
              }
          }
 
@@ -690,14 +700,14 @@ namespace Files
 
              catch (Exception)
              {
-                 if (stream != null)
-                 {
-                     stream.Close();
-                 }
-
                  if (writer != null)
                  {
                      writer.Close();
+                 }
+
+                 if (stream != null)
+                 {
+                     stream.Close();
                  }
 
                  return false;
@@ -750,6 +760,11 @@ namespace Files
 
                 for (int row = 0; row < grid.RowCount; row++)
                 {
+                    if (grid.Rows[row].IsNewRow)
+                    {
+                        continue;
+                    }
+
                     line = "";
 
                     foreach (int column in columns)
@@ -759,7 +774,7 @@ namespace Files
                             line += e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(878);
                         }
 
-                        line += grid[column, row].Value.ToString();
+                        line += Convert.ToString(grid[column, row].Value);
                     }
 
                     writer.WriteLine(line);

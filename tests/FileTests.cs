@@ -65,13 +65,14 @@ namespace WangWangXinCaiJi.Tests
         public void GridExportAppendsALineARowWithTheChosenColumns()
         {
             string path = Path.Combine(folder, "grid.csv");
-            DataGridView grid = new DataGridView { ColumnCount = 3, AllowUserToAddRows = false };
+            DataGridView grid = new DataGridView { ColumnCount = 3 };
             grid.Rows.Add("1", "first", "http://a/");
             grid.Rows.Add("2", "second", "http://b/");
+            grid.Rows.Add("3", null, "http://c/");
 
             Assert.True(new FileUtilities().ExportGridToFile(path, grid, new[] { 2, 1 }));
 
-            Assert.Equal(new[] { "http://a/,first", "http://b/,second" }, File.ReadAllLines(path));
+            Assert.Equal(new[] { "http://a/,first", "http://b/,second", "http://c/," }, File.ReadAllLines(path));
         }
 
         [Fact]
