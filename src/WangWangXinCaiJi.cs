@@ -284,10 +284,10 @@ namespace valsalia
     using Database;
     using Logging;
     using MySql.Data.MySqlClient;
-    using sjPe7n9NE5n1Mqvc2d;
     using System;
     using System.ComponentModel;
     using System.Data;
+    using System.Diagnostics;
     using System.Drawing;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
@@ -424,7 +424,7 @@ namespace valsalia
 
         private void OpenButton_Click(object sender, EventArgs e)
         {
-            Helpers.nx7LT5QQ9(this.clickTarget);
+            Process.Start(this.clickTarget);
             Dispose();
         }
 
