@@ -414,7 +414,7 @@ namespace valsalia
         private void BackgroundPicture_MouseDown(object sender, MouseEventArgs e)
         {
             ReleaseCapture();
-            SendMessage(this.Handle, WM_SYSCOMMAND, 0xF012, 0);
+            SendMessage(this.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
         }
 
         private void ClosePicture_Click(object sender, EventArgs e)
@@ -433,20 +433,20 @@ namespace valsalia
             messageBox.Text = text;
         }
 
-        internal void SetMessageText(string text)
+        internal void SetClickTarget(string target)
         {
-            this.clickTarget = text;
+            this.clickTarget = target;
         }
 
         protected override void WndProc(ref Message m)
         {
-            if (m.Msg == 0x21)
+            if (m.Msg == WM_MOUSEACTIVATE)
             {
-                m.Result = new IntPtr(3);
+                m.Result = new IntPtr(MA_NOACTIVATE);
                 return;
             }
 
-            if (m.Msg == 0x0086)
+            if (m.Msg == WM_NCACTIVATE)
             {
                 if (((int)m.WParam & 0xFFFF) != 0)
                 {

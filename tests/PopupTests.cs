@@ -67,7 +67,7 @@ namespace WangWangXinCaiJi.Tests
             File.WriteAllText(script, "#!/bin/sh\ntouch " + folder + "/mark\n");
             Process.Start("chmod", "+x " + script).WaitForExit();
             TitleWindow1 window = ShowPopup();
-            window.SetMessageText(script);
+            window.SetClickTarget(script);
 
             ((Button)window.Controls["516"]).PerformClick();
 
