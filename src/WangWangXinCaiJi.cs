@@ -12,16 +12,13 @@ namespace Database
         internal static MySqlDataReader QueryReader(string sql, MySqlConnection connection)
         {
             MySqlCommand command = null;
-            MySqlDataReader reader = null;
 
             try
             {
                 command = new MySqlCommand(sql, connection);
                 command.CommandType = CommandType.Text;
 
-                reader = command.ExecuteReader();
-
-                return reader;
+                return command.ExecuteReader();
             }
 
             catch (Exception ex)
@@ -40,7 +37,6 @@ namespace Database
         internal static MySqlDataReader QueryReaderWithParameters(string sql, MySqlConnection connection, System.Collections.ArrayList parameters)
         {
             MySqlCommand command = null;
-            MySqlDataReader reader = null;
 
             try
             {
@@ -52,9 +48,7 @@ namespace Database
                     command.Parameters.AddWithValue(parameter.ParameterName, parameter.Value);
                 }
 
-                reader = command.ExecuteReader();
-
-                return reader;
+                return command.ExecuteReader();
             }
 
             catch (Exception ex)
@@ -172,8 +166,7 @@ namespace Logging
 
         public string Title()
         {
-            string value = title;
-            return value;
+            return title;
         }
 
         public void SetTitle(string value)
@@ -185,8 +178,7 @@ namespace Logging
 
         public string Category()
         {
-            string value = category;
-            return value;
+            return category;
         }
 
         public void SetCategory(string value)
@@ -198,8 +190,7 @@ namespace Logging
 
         public string Description()
         {
-            string value = description;
-            return value;
+            return description;
         }
 
         public void SetDescription(string value)
@@ -211,8 +202,7 @@ namespace Logging
 
         public string Link()
         {
-            string value = link;
-            return value;
+            return link;
         }
 
         public void SetLink(string value)
@@ -224,8 +214,7 @@ namespace Logging
 
         public int Priority()
         {
-            int value = priority;
-            return value;
+            return priority;
         }
 
         public void SetPriority(int value)
@@ -237,8 +226,7 @@ namespace Logging
 
         public string Source()
         {
-            string value = source;
-            return value;
+            return source;
         }
 
         public void SetSource(string value)
@@ -250,8 +238,7 @@ namespace Logging
 
         public string Note()
         {
-            string value = note;
-            return value;
+            return note;
         }
 
         public void SetNote(string value)
@@ -263,8 +250,7 @@ namespace Logging
 
         public DateTime CreatedAt()
         {
-            DateTime value = createdAt;
-            return value;
+            return createdAt;
         }
 
         public void SetCreatedAt(DateTime value)
@@ -407,8 +393,7 @@ namespace valsalia
         private void TitleWindow1_Load(object sender, EventArgs e)
         {
             Rectangle workingArea = SystemInformation.WorkingArea;
-            Point location = new Point(workingArea.Width - this.Width - 5, workingArea.Height - this.Height - 5);
-            Location = location;
+            Location = new Point(workingArea.Width - this.Width - 5, workingArea.Height - this.Height - 5);
         }
 
         private void BackgroundPicture_MouseDown(object sender, MouseEventArgs e)
@@ -540,8 +525,7 @@ namespace Files
     {
          internal static string GetDataPath(string fileName)
          {
-            string path = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(872) + fileName;
-            return path;
+            return Environment.GetFolderPath(Environment.SpecialFolder.Personal) + e4lhvBUshQ2XJkSht6.StringLookup.NO9JAWICs(872) + fileName;
          }
 
          internal static bool DirectoryExists(string path)
@@ -869,7 +853,7 @@ namespace Files
 
              catch
              {
-                 if ((reader != null))
+                 if (reader != null)
                  {
                      reader.Close();
                  }
