@@ -1,7 +1,6 @@
 namespace Database
 {
     using System;
-    using System.ComponentModel;
     using System.Data;
     using System.Windows.Forms;
     using MySql.Data.MySqlClient;
@@ -153,12 +152,7 @@ namespace Database
 
 namespace Logging
 {
-    using e4lhvBUshQ2XJkSht6;
     using System;
-    using System.Collections;
-    using System.Data;
-    using System.Windows.Forms;
-    using MySql.Data.MySqlClient;
 
     class LogEntry
     {
@@ -267,12 +261,8 @@ namespace Logging
 
 namespace valsalia
 {
-    using Database;
-    using Logging;
-    using MySql.Data.MySqlClient;
     using System;
     using System.ComponentModel;
-    using System.Data;
     using System.Diagnostics;
     using System.Drawing;
     using System.Runtime.InteropServices;
@@ -454,7 +444,6 @@ namespace valsalia
 
 namespace Web
 {
-    using System;
     using System.IO;
     using System.Net;
     using System.Text;
@@ -866,7 +855,6 @@ namespace Files
 
 namespace wangwangZone.Properties
 {
-    using System;
     using System.CodeDom.Compiler;
     using System.Configuration;
     using System.Runtime.CompilerServices;
